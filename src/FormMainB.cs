@@ -139,7 +139,10 @@ namespace ColorAID
 
 		private void ButtonSet_Click(object sender, EventArgs e)
 		{
-			new about().ShowDialog(this);
+			using (about about = new about())
+			{
+				about.ShowDialog(this);
+			}
 		}
 	}
 }
