@@ -978,7 +978,7 @@ namespace ColorAID
 			set
 			{
 				// RadioColorC uses the colour-mode handler shared with RadioColorB.
-				EventHandler value2 = new EventHandler(this.RadioRadioColorB_CheckedChanged);
+				EventHandler value2 = new EventHandler(this.RadioColorB_CheckedChanged);
 				RadioButton radioButton = this._RadioColorC;
 				if (radioButton != null)
 				{
@@ -1002,7 +1002,7 @@ namespace ColorAID
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.RadioRadioColorB_CheckedChanged);
+				EventHandler value2 = new EventHandler(this.RadioColorB_CheckedChanged);
 				RadioButton radioButton = this._RadioColorB;
 				if (radioButton != null)
 				{
@@ -1174,7 +1174,7 @@ namespace ColorAID
 		/// calls write the same final value. The INI value and the header text of the main grid's
 		/// colour column always change together.
 		/// </summary>
-		private void RadioRadioColorB_CheckedChanged(object sender, EventArgs e)
+		private void RadioColorB_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.RadioColorB.Checked)
 			{
