@@ -1162,10 +1162,10 @@ namespace ColorAID
 		{
 			if (this.RadioButton11.Checked)
 			{
-				Module1.WriteStrINI("sec1", "sizemode", Conversions.ToString(0), Module1.inifile);
+				Module1.WriteStrINI("sec1", "sizemode", "0", Module1.inifile);
 				return;
 			}
-			Module1.WriteStrINI("sec1", "sizemode", Conversions.ToString(1), Module1.inifile);
+			Module1.WriteStrINI("sec1", "sizemode", "1", Module1.inifile);
 		}
 
 		/// <summary>
@@ -1195,11 +1195,11 @@ namespace ColorAID
 		{
 			if (this.Radiomm.Checked)
 			{
-				Module1.WriteStrINI("sec1", "unit", Conversions.ToString(0), Module1.inifile);
+				Module1.WriteStrINI("sec1", "unit", "0", Module1.inifile);
 				ColorAID.My.MyProject.Forms.FormMainB.DGV1.Columns["colsize"].HeaderText = "规格/mm";
 				return;
 			}
-			Module1.WriteStrINI("sec1", "unit", Conversions.ToString(1), Module1.inifile);
+			Module1.WriteStrINI("sec1", "unit", "1", Module1.inifile);
 			ColorAID.My.MyProject.Forms.FormMainB.DGV1.Columns["colsize"].HeaderText = "规格/cm";
 		}
 
