@@ -19,7 +19,7 @@ namespace ColorAID
 		/// <summary>
 		/// Returns the stored value, or lpDefault where the file, the section or the key is missing.
 		/// </summary>
-		public static string GetStrFromINI(string Section, string AppName, string lpDefault, string FileName)
+		public static string GetStrFromINI(string Section, string Key, string lpDefault, string FileName)
 		{
 			if (!File.Exists(FileName))
 			{
@@ -27,26 +27,26 @@ namespace ColorAID
 			}
 			List<string> lines = new List<string>(File.ReadAllLines(FileName));
 			int sectionEnd = -1;
-			int num = Module1.FindKey(lines, Section, AppName, ref sectionEnd);
-			if (num < 0)
+			int keyLine = Module1.FindKey(lines, Section, Key, ref sectionEnd);
+			if (keyLine < 0)
 			{
 				return lpDefault;
 			}
-			return lines[num].Substring(lines[num].IndexOf('=') + 1).Trim();
+			return lines[keyLine].Substring(lines[keyLine].IndexOf('=') + 1).Trim();
 		}
 
 		/// <summary>
 		/// Replaces the value of the key, or adds the key, and the section where it is missing, at
 		/// the end of its section. Every other line of the file stays as it was.
 		/// </summary>
-		public static void WriteStrINI(string Section, string AppName, string lpString, string FileName)
+		public static void WriteStrINI(string Section, string Key, string lpString, string FileName)
 		{
 			List<string> lines = File.Exists(FileName) ? new List<string>(File.ReadAllLines(FileName)) : new List<string>();
 			int sectionEnd = -1;
-			int num = Module1.FindKey(lines, Section, AppName, ref sectionEnd);
-			if (num >= 0)
+			int keyLine = Module1.FindKey(lines, Section, Key, ref sectionEnd);
+			if (keyLine >= 0)
 			{
-				lines[num] = lines[num].Substring(0, lines[num].IndexOf('=') + 1) + lpString;
+				lines[keyLine] = lines[keyLine].Substring(0, lines[keyLine].IndexOf('=') + 1) + lpString;
 			}
 			else
 			{
@@ -55,7 +55,7 @@ namespace ColorAID
 					lines.Add("[" + Section + "]");
 					sectionEnd = lines.Count;
 				}
-				lines.Insert(sectionEnd, AppName + "=" + lpString);
+				lines.Insert(sectionEnd, Key + "=" + lpString);
 			}
 			File.WriteAllLines(FileName, lines);
 		}
@@ -64,7 +64,7 @@ namespace ColorAID
 		/// Returns the index of the key's line in the section, or -1. sectionEnd is set to the index
 		/// after the section's last non-blank line, and stays -1 where the section is missing.
 		/// </summary>
-		private static int FindKey(List<string> lines, string Section, string AppName, ref int sectionEnd)
+		private static int FindKey(List<string> lines, string Section, string Key, ref int sectionEnd)
 		{
 			bool inSection = false;
 			for (int i = 0; i < lines.Count; i++)
@@ -80,8 +80,8 @@ namespace ColorAID
 				}
 				else if (inSection)
 				{
-					int num = text.IndexOf('=');
-					if (num > 0 && string.Equals(text.Substring(0, num).Trim(), AppName, StringComparison.OrdinalIgnoreCase))
+					int equalsAt = text.IndexOf('=');
+					if (equalsAt > 0 && string.Equals(text.Substring(0, equalsAt).Trim(), Key, StringComparison.OrdinalIgnoreCase))
 					{
 						return i;
 					}
